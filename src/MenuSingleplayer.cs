@@ -1,0 +1,6 @@
+/// <summary>
+/// MenuSingleplayer sets up a singleplayer game.
+/// </summary>
+public class MenuSingleplayer : Menu
+{
+}

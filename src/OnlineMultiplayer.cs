@@ -1,0 +1,6 @@
+/// <summary>
+/// OnlineMultiplayer sets up an online game.
+/// </summary>
+public class OnlineMultiplayer : Menu
+{
+}
