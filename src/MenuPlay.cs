@@ -15,7 +15,7 @@ public class MenuPlay : Menu
         screenName = "Play Screen";
 
         AddButton(Localization.GetString("Singleplayer"), GetComponent<MenuSingleplayer>(), OnSwitchToMenuButton);
-        Button adRemoveButton = AddButton(Localization.GetString("Multiplayer"), GetComponent<MenuMultiplayer>(), OnSwitchToMenuButton);
+        AddButton(Localization.GetString("Multiplayer"), GetComponent<MenuMultiplayer>(), OnSwitchToMenuButton);
         AddButton(Localization.GetString("Remove Ads"), null, RemoveAd);
         AddBackButton();
         AddMoreGamesButton();
